@@ -8,7 +8,8 @@ namespace MyWinToolsExample
     {
         public static void Main(string[] parArgs)
         {
-            Console.WriteLine(BaseComTools.ChkPathFormat(parArgs[0]));
+            if (parArgs.Length > 0)
+                Console.WriteLine(BaseComTools.ChkPathFormat(parArgs[0]));
             Console.WriteLine(srvVariables.GetIP4Address());
             Console.WriteLine(srvVariables.GetIP6Address());
 

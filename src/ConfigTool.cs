@@ -24,7 +24,9 @@ namespace MyWinTools
 
 
 
-            if (!string.IsNullOrEmpty(parSettingName))
+            if (!string.IsNullOrEmpty(parSettingName) && !string.IsNullOrEmpty(parConfigPath))
+                lcRetVal = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = parConfigPath }, ConfigurationUserLevel.None).AppSettings.Settings[parSettingName]?.Value;
+            else if (!string.IsNullOrEmpty(parSettingName))
                 lcRetVal = ConfigurationManager.AppSettings[parSettingName];
 
             return lcRetVal;
@@ -47,6 +49,7 @@ namespace MyWinTools
 
             }
             lcCfg.Save(ConfigurationSaveMode.Modified);
+            ConfigurationManager.RefreshSection("appSettings");
 
 
 

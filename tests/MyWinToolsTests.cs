@@ -23,13 +23,14 @@ namespace MyWinTools.Tests
             Assert.Equal("", ConfigTool.GetAppSettingVal(""));
         }
 
-        // Zapisy przed pierwszym odczytem: .NET trzyma raz wczytane appSettings.
         [Fact]
         public void SetAppSettingValAddsThenChangesSavedValue()
         {
             string lcName = "Key" + Guid.NewGuid().ToString("N");
 
+            Assert.Null(ConfigTool.GetAppSettingVal(lcName));
             ConfigTool.SetAppSettingVal(lcName, "first");
+            Assert.Equal("first", ConfigTool.GetAppSettingVal(lcName));
             ConfigTool.SetAppSettingVal(lcName, "second");
 
             Assert.Equal("second", ConfigTool.GetAppSettingVal(lcName));
