@@ -24,10 +24,10 @@ namespace MyWinTools
 
 
 
-            if (!string.IsNullOrEmpty(parSettingName) && !string.IsNullOrEmpty(parConfigPath))
-                lcRetVal = ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = parConfigPath }, ConfigurationUserLevel.None).AppSettings.Settings[parSettingName]?.Value;
-            else if (!string.IsNullOrEmpty(parSettingName))
-                lcRetVal = ConfigurationManager.AppSettings[parSettingName];
+            if (!string.IsNullOrEmpty(parSettingName))
+                lcRetVal = string.IsNullOrEmpty(parConfigPath)
+                    ? ConfigurationManager.AppSettings[parSettingName]
+                    : ConfigurationManager.OpenMappedExeConfiguration(new ExeConfigurationFileMap { ExeConfigFilename = parConfigPath }, ConfigurationUserLevel.None).AppSettings.Settings[parSettingName]?.Value;
 
             return lcRetVal;
         }
