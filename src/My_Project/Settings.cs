@@ -12,7 +12,7 @@ namespace MyWinTools.My
   [GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
   internal sealed class MySettings : ApplicationSettingsBase
   {
-    private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized((SettingsBase) new MySettings());
+    private static MySettings defaultInstance = (MySettings) SettingsBase.Synchronized(new MySettings());
 
     [DebuggerNonUserCode]
     public MySettings()
